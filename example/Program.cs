@@ -6,8 +6,8 @@ using MyNamespace;
 
 namespace Example
 {
-	// Does the Calendar control's part: creates theme0 and prints, job by job,
-	// what the Calendar reads from it.
+	// Does the Calendar control's part: creates theme0 and prints what the Calendar
+	// reads from it.
 	public static class Program
 	{
 		public static void Main()
@@ -15,52 +15,52 @@ namespace Example
 			Theme theme = new theme0();
 
 			ControlStyle control = theme.ControlStyle;
-			Console.WriteLine("1. Control chrome ({0}): button {1}, over {2}, border {3}",
+			Console.WriteLine("Control chrome ({0}): button {1}, over {2}, border {3}",
 				theme.ControlAppearance, Describe(control.ButtonFillBrush), Describe(control.ButtonFillBrushOver), Hex(control.ButtonBorderColor));
 			Console.WriteLine("   scroll bars: H over {0}, V over {1}, back {2}, dark {3}, width {4}, height {5}",
 				Describe(control.HScrollBarFillBrushOver), Describe(control.VScrollBarFillBrushOver), Describe(control.VScrollBarBackBrush),
 				Describe(control.HScrollBarBackBrushDark), control.VScrollBarWidth, control.HScrollBarHeight);
 
 			ItemSettings items = theme.ItemSettings;
-			Console.WriteLine("2. Items: {0}; selected {1}; pointed {2}; pointed selected {3}",
+			Console.WriteLine("Items: {0}; selected {1}; pointed {2}; pointed selected {3}",
 				DescribeStyle(items.Style), DescribeStyle(items.SelectedItemStyle), DescribeStyle(items.PointedItemStyle), DescribeStyle(items.PointedSelectedItemStyle));
 			Console.WriteLine("   size {0}, padding {1}, clocks {2}, recurrence icons {3}, reminder icons {4}",
 				items.Size, items.Padding, items.ShowClocks, items.ShowRecurrenceIcons, items.ShowReminderIcons);
 
-			Console.WriteLine("3. Selection: enabled {0}, multiple {1}, continuous {2}, {3}; selected elements {4}",
+			Console.WriteLine("Selection: enabled {0}, multiple {1}, continuous {2}, {3}; selected elements {4}",
 				theme.SelectionEnabled, theme.SelectionAllowMultiple, theme.SelectionContinuous, theme.SelectionStyle,
 				DescribeStyle(theme.SelectionSelectedElementsStyle));
 
 			TimetableSettings timetable = theme.TimetableSettings;
-			Console.WriteLine("4. Timetable: minutes {0} to {1}, cells {2}, work hours {3} to {4}, format \"{5}\"",
+			Console.WriteLine("Timetable: minutes {0} to {1}, cells {2}, work hours {3} to {4}, format \"{5}\"",
 				timetable.StartTime, timetable.EndTime, timetable.CellTime, timetable.WorkTimeStartHour, timetable.WorkTimeEndHour, timetable.GeneralFormat);
 			Console.WriteLine("   view {0}; timeline {1}; cells {2}; work time header border {3}",
 				DescribeStyle(timetable.Style), DescribeStyle(timetable.TimelineStyle), DescribeStyle(timetable.CellStyle),
 				Hex(timetable.WorkTimeCellStyle.HeaderBorderTopColor));
 
 			MonthSettings month = theme.MonthSettings;
-			Console.WriteLine("5. Month: {0}; title \"{1}\", header {2}",
+			Console.WriteLine("Month: {0}; title \"{1}\", header {2}",
 				DescribeStyle(month.Style), month.TitleFormat, month.HeaderStyle);
 			Console.WriteLine("   days {0} at {1}; padding days text {2}",
 				DescribeStyle(month.DaySettings.Style), month.DaySettings.HeaderPosition, Hex(month.PaddingDaysStyle.TextColor));
 
 			MonthRangeSettings monthRange = theme.MonthRangeSettings;
-			Console.WriteLine("6. Month range: {0} months, {1} a row, title \"{2}\", header {3}; {4}",
+			Console.WriteLine("Month range: {0} months, {1} a row, title \"{2}\", header {3}; {4}",
 				monthRange.NumberOfMonths, monthRange.MonthsPerRow, monthRange.TitleFormat, monthRange.HeaderStyle, DescribeStyle(monthRange.Style));
 
 			WeekRangeSettings weekRange = theme.WeekRangeSettings;
-			Console.WriteLine("7. Week range: {0} rows, {1}, title \"{2}\"; {3}; days {4} at {5}",
+			Console.WriteLine("Week range: {0} rows, {1}, title \"{2}\"; {3}; days {4} at {5}",
 				weekRange.VisibleRows, weekRange.ViewStyle, weekRange.TitleFormat, DescribeStyle(weekRange.Style),
 				DescribeStyle(weekRange.DaySettings.Style), weekRange.DaySettings.HeaderPosition);
 
 			ListViewSettings list = theme.ListViewSettings;
-			Console.WriteLine("8. List: {0} of {1} {2} cells, header {3}; {4}",
+			Console.WriteLine("List: {0} of {1} {2} cells, header {3}; {4}",
 				list.VisibleCells, list.NumberOfCells, list.CellUnits, list.HeaderStyle, DescribeStyle(list.Style));
 			Console.WriteLine("   cells {0}, format \"{1}\"; group header {2}",
 				DescribeStyle(list.CellSettings.Style), list.CellSettings.GeneralFormat, DescribeStyle(list.GroupHeaderStyle));
 
 			ResourceViewSettings resources = theme.ResourceViewSettings;
-			Console.WriteLine("9. Resources: {0}, {1} timelines, {2} to {3}, step {4}; weekends {5}",
+			Console.WriteLine("Resources: {0}, {1} timelines, {2} to {3}, step {4}; weekends {5}",
 				resources.ViewStyle, resources.Timelines, resources.VisibleStartTime, resources.VisibleEndTime, resources.ScrollStep,
 				DescribeStyle(resources.WeekendStyle));
 			Console.WriteLine("   timelines: top {0}, middle {1}, bottom {2} {3} \"{4}\", {5} px",
