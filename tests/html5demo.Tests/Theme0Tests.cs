@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Html5demo.Tests
 {
-	// One test a job: each reads what the Calendar reads, through theme0 held as a Theme.
-	public class ThemeJobTests
+	// Each test reads what the Calendar reads, through theme0 held as a Theme.
+	public class Theme0Tests
 	{
 		private readonly Theme theme = new theme0();
 
